@@ -13,6 +13,8 @@ namespace Common.Tests
             var props = TypeDescriptor.GetProperties(config);
 
             Assert.All(props.Cast<PropertyDescriptor>(), p => Assert.False(string.IsNullOrEmpty(p.Description)));
+            Assert.Equal(new[] { "系统设置", "密码设置", "登录设置", "网关设置", "趋势图设置" },
+                props.Cast<PropertyDescriptor>().Select(p => p.Category).Distinct());
             Assert.Equal("密码锁定时间（分钟）", props["PwLockTime"].Description);
             Assert.Equal("密码设置", props["PwLockTime"].Category);
             Assert.Equal(60, props["PwLockTime"].GetValue(config));
