@@ -34,26 +34,17 @@ namespace Common.Tests
             Assert.Equal("", item["Color"]);
         }
 
-        [Fact]
-        public void TagNameAndTitleClashWithAnotherItemOfTheGroup()
+        [Theory]
+        [InlineData("Tag1", "Title1", "变量名不能重复！", "标题不能重复！")]
+        [InlineData("tag1", "title1", "", "")]
+        public void TagNameAndTitleMustBeUniqueInGroupNotCountingItself(string otherTag, string otherTitle, string tagMessage, string titleMessage)
         {
             var group = new TrendGroup();
             var first = AddItem(group, "Tag1", "Title1");
-            AddItem(group, "Tag1", "Title1");
+            AddItem(group, otherTag, otherTitle);
 
-            Assert.Equal("变量名不能重复！", first["TagName"]);
-            Assert.Equal("标题不能重复！", first["Title"]);
-        }
-
-        [Fact]
-        public void ItemDoesNotClashWithItselfAndCaseCounts()
-        {
-            var group = new TrendGroup();
-            var first = AddItem(group, "Tag1", "Title1");
-            AddItem(group, "tag1", "title1");
-
-            Assert.Equal("", first["TagName"]);
-            Assert.Equal("", first["Title"]);
+            Assert.Equal(tagMessage, first["TagName"]);
+            Assert.Equal(titleMessage, first["Title"]);
         }
 
         [Fact]
